@@ -50,5 +50,11 @@ namespace VoiceChanger
             checkIsSaveWav.Checked = Host.kj().__naa8197a4710854eee08667d9();
             checkDebugMode.Checked = Host.kj().__nc1f4d4a5ff2f9c68ec6c91cc();
         }
+
+        void SaveSettings()
+        {
+            Host.kj().SetSaveWav( checkIsSaveWav.Checked );
+            Host.kj().SetDebugMode( checkDebugMode.Checked );
+        }
     }
 }

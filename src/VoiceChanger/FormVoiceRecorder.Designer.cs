@@ -184,6 +184,7 @@ namespace VoiceChanger
             // 
             // timerRec
             // 
+            this.timerRec.Interval = 1000;
             this.timerRec.Tick += new System.EventHandler(this.OnTimerRecTick);
             // 
             // linkLabel1

@@ -266,5 +266,62 @@ namespace VoiceChanger
             // Control sizes change with DPI, so the layout is recomputed.
             AdjustLayout();
         }
+
+        void OnTimerRecTick( object sender, EventArgs e )
+        {
+            ++_totalRecordSec;
+            labelAudioDeviceInfo1.Text = _totalRecordSec.ToString();
+            Host.kj().SetRecordSeconds( _totalRecordSec );
+        }
+
+        //[ Private method ]
+
+        void InternalInitializeREC( string deviceName, string folderPath, int controlIndex )
+        {
+            _audioRecorder = new Recorder( deviceName, folderPath );
+            Host.kj().SetRecordDeviceIndex( comboBoxInputDevice.SelectedIndex );
+            Host.kj().SetRecordSeconds( _totalRecordSec );
+            labelAudioDeviceInfo1.Text = _totalRecordSec.ToString();
+            labelDebug1.Text = deviceName;
+            labelDebug2.Text = _audioRecorder.FilePath;
+            _audioRecorder.Start();
+            ButtonControl_OnREC();
+            timerRec.Enabled = true;
+        }
+
+        void ButtonControl_OnStop()
+        {
+            SetButtons( true, false, false );
+        }
+
+        void ButtonControl_OnREC()
+        {
+            SetButtons( false, true, true );
+        }
+
+        void ButtonControl_OnPause()
+        {
+            SetButtons( true, false, true );
+        }
+
+        // buttonSTART starts or resumes, buttonSTOP pauses and buttonREC stops; refreshing and choosing
+        // a folder only while no session runs.
+        void SetButtons( bool start, bool pause, bool stop )
+        {
+            buttonSTART.Enabled = start;
+            buttonSTOP.Enabled = pause;
+            buttonREC.Enabled = stop;
+            buttonPause.Enabled = !stop;
+            buttonSelectFolder.Enabled = !stop;
+        }
+
+        void AdjustLayout()
+        {
+            // The combo box and the folder box end a small gap before the button beside each.
+            comboBoxInputDevice.Width = buttonPause.Left - 6 - comboBoxInputDevice.Left;
+            textBoxSaveFolder.Width = buttonSelectFolder.Left - 6 - textBoxSaveFolder.Left;
+            labelDebug1.Visible = Host.kj().__nc1f4d4a5ff2f9c68ec6c91cc();
+            labelDebug2.Visible = Host.kj().__nc1f4d4a5ff2f9c68ec6c91cc();
+        }
     }
 }
