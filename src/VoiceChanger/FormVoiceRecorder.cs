@@ -102,8 +102,8 @@ namespace VoiceChanger
             int err = 0;
 
             int status = _audioRecorder.fb();
-            // Teardown happens only for status 1 or 2; any other status leaves _audioRecorder set.
-            if (status == 1 || status == 2)
+            // Teardown happens for status 1, 2 or 3 (paused sessions stop too).
+            if (status == 1 || status == 2 || status == 3)
             {
                 err = _audioRecorder.ey();
                 err = _audioRecorder.ex();
