@@ -35,13 +35,13 @@ namespace VoiceChanger.Tests
             Assert.Equal( new[] { start, pause, stop, !stop }, new[] { "buttonSTART", "buttonSTOP", "buttonREC", "buttonPause" }.Select( name => UI.Get<Button>( form, name ).Enabled ) );
         }
 
-        // The single file written, with its RIFF and data sizes checked; returns its sample data.
-        static byte[] Samples( string folder )
+        // The single file written, with its RIFF and data sizes checked.
+        static byte[] Finished( string folder )
         {
             byte[] wav = File.ReadAllBytes( Directory.GetFiles( folder ).Single() );
             Assert.Equal( wav.Length - 8, BitConverter.ToInt32( wav, 4 ) );
             Assert.Equal( wav.Length - 44, BitConverter.ToInt32( wav, 40 ) );
-            return wav.Skip( 44 ).ToArray();
+            return wav;
         }
 
         [Fact]
@@ -65,11 +65,11 @@ namespace VoiceChanger.Tests
             Assert.Equal( 1, Host.kj().li() );
 
             byte[] device = File.ReadAllBytes( Path.Combine( UI.Root, "stubs/devices/Microphone A.wav" ) );
-            byte[] samples = Samples( folder );
-            Assert.Equal( device.Skip( 8 ).Take( 32 ), File.ReadAllBytes( Directory.GetFiles( folder ).Single() ).Skip( 8 ).Take( 32 ) );
-            Assert.Equal( device.Skip( 44 ).Take( 4000 ), samples.Take( 4000 ) );
+            byte[] wav = Finished( folder );
+            Assert.Equal( device.Skip( 8 ).Take( 32 ), wav.Skip( 8 ).Take( 32 ) );
+            Assert.Equal( device.Skip( 44 ).Take( 4000 ), wav.Skip( 44 ).Take( 4000 ) );
             // About 1.6 s at 16000 bytes a second; the paused 1.3 s is dropped.
-            Assert.InRange( samples.Length, 20000, 35000 );
+            Assert.InRange( wav.Length - 44, 20000, 35000 );
         }
 
         [Fact]
@@ -82,7 +82,7 @@ namespace VoiceChanger.Tests
             UI.Click( form, "buttonREC" );
             Assert.Null( UI.Get<Recorder>( form, "_audioRecorder" ) );
             AssertButtons( true, false, false );
-            Assert.NotEmpty( Samples( folder ) );
+            Assert.True( Finished( folder ).Length > 44 );
         }
 
         [Fact]
