@@ -106,8 +106,10 @@ namespace VoiceChanger
             if (status == 1 || status == 2 || status == 3)
             {
                 err = _audioRecorder.ey();
-                err = _audioRecorder.ex();
-                err = _audioRecorder.ew();
+                int next = _audioRecorder.ex();
+                if (err == 0) err = next;
+                next = _audioRecorder.ew();
+                if (err == 0) err = next;
                 // Dropped after teardown so later Stop, Pause and Resume calls do nothing.
                 _audioRecorder = null;
             }
