@@ -62,7 +62,7 @@ namespace VoiceChanger.Tests
             UI.Click( form, "buttonREC" );
             AssertButtons( true, false, false );
             Assert.Equal( 0, UI.Get<int>( form, "_totalRecordSec" ) );
-            Assert.Equal( 1, Host.kj().li() );
+            Assert.Equal( 1, Host.GetInstance().GetRecordSeconds() );
 
             byte[] device = File.ReadAllBytes( Path.Combine( UI.Root, "stubs/devices/Microphone A.wav" ) );
             byte[] wav = Finished( folder );
@@ -127,13 +127,13 @@ namespace VoiceChanger.Tests
         public void WithoutWavSavingASessionIsTimedButWritesNothingAndDebugModeShowsIt()
         {
             string dir = UI.Start( "a.wav" );
-            Host.kj().SetSaveWav( false );
-            Host.kj().SetDebugMode( true );
+            Host.GetInstance().SetSaveWav( false );
+            Host.GetInstance().SetDebugMode( true );
             string folder = Open( dir );
             UI.Click( form, "buttonSTART" );
             UI.Wait( 1300 );
             UI.Click( form, "buttonREC" );
-            Assert.Equal( 1, Host.kj().li() );
+            Assert.Equal( 1, Host.GetInstance().GetRecordSeconds() );
             Assert.Empty( Directory.GetFiles( folder ) );
             Assert.True( UI.Get<Label>( form, "labelDebug1" ).Visible );
             Assert.Equal( Path.Combine( dir, "devices", "a.wav" ), UI.Get<Label>( form, "labelDebug1" ).Text );

@@ -20,7 +20,7 @@ namespace VoiceChanger.Tests
                 UI.Click( form, button );
             }
             // As at a restart of the program.
-            Bootstrap.avr();
+            Bootstrap.Initialize();
         }
 
         [Fact]
@@ -29,8 +29,8 @@ namespace VoiceChanger.Tests
             UI.Start();
             Settings( true, false, "buttonOK" );
             Settings( false, true, "buttonCancel" );
-            Assert.False( Host.kj().__naa8197a4710854eee08667d9() );
-            Assert.True( Host.kj().__nc1f4d4a5ff2f9c68ec6c91cc() );
+            Assert.False( Host.GetInstance().IsSaveWav() );
+            Assert.True( Host.GetInstance().IsDebugMode() );
         }
 
         [Fact]
@@ -49,11 +49,11 @@ namespace VoiceChanger.Tests
                     share.Close();
                 } );
                 Assert.EndsWith( " " + id, link );
-                string code = Host.kj().__nabfbd10daf8965c8860b3582( id, 10 );
+                string code = Host.GetInstance().MakeCode( id, 10 );
                 Assert.Matches( "^[A-Z0-9]{10}$", code );
                 Assert.Contains( code, text );
                 Assert.Contains( Environment.NewLine, text );
-                Assert.NotEqual( code, Host.kj().__nabfbd10daf8965c8860b3582( id + "x", 10 ) );
+                Assert.NotEqual( code, Host.GetInstance().MakeCode( id + "x", 10 ) );
             }
         }
     }

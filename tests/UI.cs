@@ -28,7 +28,7 @@ namespace VoiceChanger.Tests
             Directory.CreateDirectory( Path.Combine( dir, "devices" ) );
             Directory.CreateDirectory( Path.Combine( dir, "out" ) );
             foreach (string name in devices) AddDevice( dir, name );
-            Bootstrap.avr();
+            Bootstrap.Initialize();
             return dir;
         }
 

@@ -10,12 +10,12 @@ namespace VoiceChanger
     {
         static readonly DeviceEnumerator instance = new DeviceEnumerator();
 
-        public static DeviceEnumerator eo()
+        public static DeviceEnumerator GetInstance()
         {
             return instance;
         }
 
-        public int em( int dataFlow )
+        public int GetCount( int dataFlow )
         {
             return AudioEndpoints.List( dataFlow ).Length;
         }
@@ -23,7 +23,7 @@ namespace VoiceChanger
         /// <summary>
         /// Returns 0 with the endpoint's id and friendly name, else 1 with both null.
         /// </summary>
-        public int em( int dataFlow, int index, out string name, out string friendly )
+        public int GetDevice( int dataFlow, int index, out string name, out string friendly )
         {
             name = null;
             friendly = null;

@@ -47,14 +47,14 @@ namespace VoiceChanger
       
         void LoadSettings()
         {
-            checkIsSaveWav.Checked = Host.kj().__naa8197a4710854eee08667d9();
-            checkDebugMode.Checked = Host.kj().__nc1f4d4a5ff2f9c68ec6c91cc();
+            checkIsSaveWav.Checked = Host.GetInstance().IsSaveWav();
+            checkDebugMode.Checked = Host.GetInstance().IsDebugMode();
         }
 
         void SaveSettings()
         {
-            Host.kj().SetSaveWav( checkIsSaveWav.Checked );
-            Host.kj().SetDebugMode( checkDebugMode.Checked );
+            Host.GetInstance().SetSaveWav( checkIsSaveWav.Checked );
+            Host.GetInstance().SetDebugMode( checkDebugMode.Checked );
         }
     }
 }

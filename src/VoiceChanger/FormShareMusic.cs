@@ -49,10 +49,10 @@ namespace VoiceChanger
             // データを取得
             string id = ShareText;
             int index = 10;
-            string code = Host.kj().__nabfbd10daf8965c8860b3582( id, index );
+            string code = Host.GetInstance().MakeCode( id, index );
             // The pooled marker is replaced with Environment.NewLine before formatting, so the
             // multi-line box shows line breaks; the code fills {0}.
-            string text = string.Format(Host.kj().km( StringPool.GetString554() ).Replace( StringPool.GetString255(), Environment.NewLine ), code);
+            string text = string.Format(Host.GetInstance().GetMessage( StringPool.GetString554() ).Replace( StringPool.GetString255(), Environment.NewLine ), code);
             // テキストボックスに表示
             textBoxDestText.Text = text;
         }

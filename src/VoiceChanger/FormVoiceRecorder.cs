@@ -41,7 +41,7 @@ namespace VoiceChanger
         void OnFormLoad( object sender, EventArgs e )
         {
             // 保存フォルダをセット
-            var saveFolderPath = Host.kj().lh();
+            var saveFolderPath = Host.GetInstance().GetSaveFolder();
             textBoxSaveFolder.Text = saveFolderPath;
             // Puts the buttons in the stopped state before any session exists.
             ButtonControl_OnStop();
@@ -53,8 +53,8 @@ namespace VoiceChanger
 
         void SetDeviceInfo()
         {
-            var id = Host.kj().__nabfbd10daf8965c8860b3582( StringPool.GetString234() ); // IDを求める
-            var textFormat = Host.kj().km(StringPool.GetString559());
+            var id = Host.GetInstance().MakeCode( StringPool.GetString234() ); // IDを求める
+            var textFormat = Host.GetInstance().GetMessage(StringPool.GetString559());
             string text = string.Format( textFormat, id );
             linkLabel1.Text = text;
         }
@@ -65,14 +65,14 @@ namespace VoiceChanger
             mDeviceInfoItems.Clear();
             // 入力デバイスを表示
             int dataFlow = 1; // 録音
-            int max = DeviceEnumerator.eo().em( dataFlow );
+            int max = DeviceEnumerator.GetInstance().GetCount( dataFlow );
             for(int i = 0; i < max; ++i)
             {
                 string tmpName;
                 string tmpFriendly;
                 // Entries that fail or return a null name are skipped, so the list can be shorter
                 // than max.
-                if (DeviceEnumerator.eo().em( dataFlow, i, out tmpName, out tmpFriendly ) == 0)
+                if (DeviceEnumerator.GetInstance().GetDevice( dataFlow, i, out tmpName, out tmpFriendly ) == 0)
                 {
                     if (tmpName != null && tmpFriendly != null)
                     {
@@ -101,14 +101,14 @@ namespace VoiceChanger
 
             int err = 0;
 
-            int status = _audioRecorder.fb();
+            int status = _audioRecorder.GetStatus();
             // Teardown happens for status 1, 2 or 3 (paused sessions stop too).
             if (status == 1 || status == 2 || status == 3)
             {
-                err = _audioRecorder.ey();
-                int next = _audioRecorder.ex();
+                err = _audioRecorder.StopCapture();
+                int next = _audioRecorder.CloseFile();
                 if (err == 0) err = next;
-                next = _audioRecorder.ew();
+                next = _audioRecorder.Release();
                 if (err == 0) err = next;
                 // Dropped after teardown so later Stop, Pause and Resume calls do nothing.
                 _audioRecorder = null;
@@ -134,9 +134,9 @@ namespace VoiceChanger
             int err = 0;
 
             // In any other status err stays 0, so the UI still switches to paused.
-            if (_audioRecorder.fb() == 2)
+            if (_audioRecorder.GetStatus() == 2)
             {
-                err = _audioRecorder.ez();
+                err = _audioRecorder.Pause();
             }
 
             if(err == 0)
@@ -156,9 +156,9 @@ namespace VoiceChanger
             int err = 0;
 
             // Status 3 is the paused state, as checked in OnButtonStartClicked.
-            if (_audioRecorder.fb() == 3)
+            if (_audioRecorder.GetStatus() == 3)
             {
-                err = _audioRecorder.fa();
+                err = _audioRecorder.Resume();
             }
 
             if (err == 0)
@@ -179,14 +179,14 @@ namespace VoiceChanger
                 // Stops through the same handler buttonREC's Click runs, before the recording time
                 // is read.
                 OnButtonStopClicked(buttonREC, new EventArgs());
-                int recTime = Host.kj().li();
-                int deviceIndex = Host.kj().__n014b6e6a7d4328650a0672b7();
-                int currIndex = Resolver.lm().ln( deviceIndex );
-                string downText = Host.kj().ks( currIndex );
+                int recTime = Host.GetInstance().GetRecordSeconds();
+                int deviceIndex = Host.GetInstance().GetRecordDeviceIndex();
+                int currIndex = Resolver.GetInstance().ToEndpointIndex( deviceIndex );
+                string downText = Host.GetInstance().GetDeviceName( currIndex );
 
-                var firstFormat = Host.kj().km(StringPool.GetString564());
+                var firstFormat = Host.GetInstance().GetMessage(StringPool.GetString564());
                 string text = string.Format( firstFormat, downText, recTime );
-                Host.kj().kt( text );
+                Host.GetInstance().ShowMessage( text );
             }
         }
 
@@ -198,14 +198,14 @@ namespace VoiceChanger
                 string folderPath = folderBrowserDialog1.SelectedPath;
                 textBoxSaveFolder.Text = folderPath;
                 // The folder is stored only when the dialog returns OK.
-                Host.kj().lg( folderPath );
+                Host.GetInstance().SetSaveFolder( folderPath );
             }
         }
 
         void OnButtonStartClicked( object sender, EventArgs e )
         {
             // Start while paused resumes the existing session instead of creating another.
-            if (_audioRecorder != null && _audioRecorder.fb() == 3) // 一時停止中
+            if (_audioRecorder != null && _audioRecorder.GetStatus() == 3) // 一時停止中
             {
                 Resume();
                 return;
@@ -215,8 +215,8 @@ namespace VoiceChanger
             // -1 when the list is empty or nothing is selected.
             if (index < 0)
             {
-                string title = Host.kj().ko();
-                MessageBox.Show( Host.kj().km(StringPool.GetString565()), title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                string title = Host.GetInstance().GetTitle();
+                MessageBox.Show( Host.GetInstance().GetMessage(StringPool.GetString565()), title, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 comboBoxInputDevice.Focus();
                 return;
             }
@@ -229,8 +229,8 @@ namespace VoiceChanger
             string folderPath = textBoxSaveFolder.Text;
             if (folderPath == StringPool.GetString0())
             {
-                string title = Host.kj().ko();
-                MessageBox.Show( Host.kj().km(StringPool.GetString566()), title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                string title = Host.GetInstance().GetTitle();
+                MessageBox.Show( Host.GetInstance().GetMessage(StringPool.GetString566()), title, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 textBoxSaveFolder.Focus();
                 return;
             }
@@ -260,7 +260,7 @@ namespace VoiceChanger
 
         void OnLinkLabel1LinkClicked( object sender, LinkLabelLinkClickedEventArgs e )
         {
-            Host.kj().__n76842842e3ebbff9ae8340a2();
+            Host.GetInstance().ShowShareDialog();
         }
 
         void OnFormDpiChanged( object sender, DpiChangedEventArgs e )
@@ -273,7 +273,7 @@ namespace VoiceChanger
         {
             ++_totalRecordSec;
             labelAudioDeviceInfo1.Text = _totalRecordSec.ToString();
-            Host.kj().SetRecordSeconds( _totalRecordSec );
+            Host.GetInstance().SetRecordSeconds( _totalRecordSec );
         }
 
         //[ Private method ]
@@ -281,8 +281,8 @@ namespace VoiceChanger
         void InternalInitializeREC( string deviceName, string folderPath, int controlIndex )
         {
             _audioRecorder = new Recorder( deviceName, folderPath );
-            Host.kj().SetRecordDeviceIndex( comboBoxInputDevice.SelectedIndex );
-            Host.kj().SetRecordSeconds( _totalRecordSec );
+            Host.GetInstance().SetRecordDeviceIndex( comboBoxInputDevice.SelectedIndex );
+            Host.GetInstance().SetRecordSeconds( _totalRecordSec );
             labelAudioDeviceInfo1.Text = _totalRecordSec.ToString();
             labelDebug1.Text = deviceName;
             labelDebug2.Text = _audioRecorder.FilePath;
@@ -322,8 +322,8 @@ namespace VoiceChanger
             // The combo box and the folder box end a small gap before the button beside each.
             comboBoxInputDevice.Width = buttonPause.Left - 6 - comboBoxInputDevice.Left;
             textBoxSaveFolder.Width = buttonSelectFolder.Left - 6 - textBoxSaveFolder.Left;
-            labelDebug1.Visible = Host.kj().__nc1f4d4a5ff2f9c68ec6c91cc();
-            labelDebug2.Visible = Host.kj().__nc1f4d4a5ff2f9c68ec6c91cc();
+            labelDebug1.Visible = Host.GetInstance().IsDebugMode();
+            labelDebug2.Visible = Host.GetInstance().IsDebugMode();
         }
     }
 }

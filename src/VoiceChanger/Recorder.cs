@@ -8,7 +8,7 @@ namespace VoiceChanger
 {
     /// <summary>
     /// Records a capture endpoint into a 16-bit PCM WAV file in the endpoint's format.
-    /// Status (fb): 0 none, 1 ready, 2 recording, 3 paused. Each call returns 0 on success.
+    /// Status (GetStatus): 0 none, 1 ready, 2 recording, 3 paused. Each call returns 0 on success.
     /// </summary>
     public class Recorder
     {
@@ -27,7 +27,7 @@ namespace VoiceChanger
         public Recorder( string deviceName, string folderPath )
         {
             _endpoint = new AudioEndpoint( deviceName );
-            if (Host.kj().__naa8197a4710854eee08667d9())
+            if (Host.GetInstance().IsSaveWav())
             {
                 FilePath = Path.Combine( folderPath, DateTime.Now.ToString( "yyyyMMdd_HHmmss_fff" ) + ".wav" );
                 _file = new FileStream( FilePath, FileMode.Create );
@@ -36,7 +36,7 @@ namespace VoiceChanger
             _status = 1;
         }
 
-        // The sizes are 0 until ex fills them in.
+        // The sizes are 0 until CloseFile fills them in.
         void WriteHeader( int dataSize )
         {
             int frame = 2 * _endpoint.Channels;
@@ -65,7 +65,7 @@ namespace VoiceChanger
             }
         }
 
-        public int fb()
+        public int GetStatus()
         {
             return _status;
         }
@@ -78,21 +78,21 @@ namespace VoiceChanger
         }
 
         // 一時停止
-        public int ez()
+        public int Pause()
         {
             lock (_lock) _status = 3;
             return 0;
         }
 
         // 再開
-        public int fa()
+        public int Resume()
         {
             lock (_lock) _status = 2;
             return 0;
         }
 
         // 録音停止
-        public int ey()
+        public int StopCapture()
         {
             _endpoint.Stop();
             _status = 1;
@@ -100,7 +100,7 @@ namespace VoiceChanger
         }
 
         // ファイルを閉じる
-        public int ex()
+        public int CloseFile()
         {
             if (_file != null)
             {
@@ -114,7 +114,7 @@ namespace VoiceChanger
         }
 
         // デバイスを解放
-        public int ew()
+        public int Release()
         {
             _endpoint.Dispose();
             _status = 0;

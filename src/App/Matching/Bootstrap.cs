@@ -7,11 +7,11 @@ namespace App.Matching
         /// <summary>
         /// Runs before the first window: visual styles, text rendering and the stored settings.
         /// </summary>
-        public static void avr()
+        public static void Initialize()
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault( false );
-            Host.kj().LoadSettings();
+            Host.GetInstance().LoadSettings();
         }
     }
 }

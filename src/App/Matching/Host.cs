@@ -22,7 +22,7 @@ namespace App.Matching
         int _recordSec;
         int _recordDeviceIndex;
 
-        public static Host kj()
+        public static Host GetInstance()
         {
             return instance;
         }
@@ -51,18 +51,18 @@ namespace App.Matching
             File.WriteAllLines( SettingsPath, new[] { _saveFolder, _isSaveWav.ToString(), _isDebugMode.ToString() } );
         }
 
-        public string lh()
+        public string GetSaveFolder()
         {
             return _saveFolder;
         }
 
-        public void lg( string path )
+        public void SetSaveFolder( string path )
         {
             _saveFolder = path;
             SaveSettings();
         }
 
-        public bool __naa8197a4710854eee08667d9()
+        public bool IsSaveWav()
         {
             return _isSaveWav;
         }
@@ -73,7 +73,7 @@ namespace App.Matching
             SaveSettings();
         }
 
-        public bool __nc1f4d4a5ff2f9c68ec6c91cc()
+        public bool IsDebugMode()
         {
             return _isDebugMode;
         }
@@ -85,23 +85,23 @@ namespace App.Matching
         }
 
         //[ Messages ]
-        public string km( string key )
+        public string GetMessage( string key )
         {
             return messages.GetString( key );
         }
 
-        public string ko()
+        public string GetTitle()
         {
             return Application.ProductName;
         }
 
-        public void kt( string text )
+        public void ShowMessage( string text )
         {
-            MessageBox.Show( text, ko() );
+            MessageBox.Show( text, GetTitle() );
         }
 
         //[ Last recording session ]
-        public int li()
+        public int GetRecordSeconds()
         {
             return _recordSec;
         }
@@ -111,7 +111,7 @@ namespace App.Matching
             _recordSec = seconds;
         }
 
-        public int __n014b6e6a7d4328650a0672b7()
+        public int GetRecordDeviceIndex()
         {
             return _recordDeviceIndex;
         }
@@ -124,11 +124,11 @@ namespace App.Matching
         /// <summary>
         /// Friendly name of a capture endpoint, null when it fails.
         /// </summary>
-        public string ks( int index )
+        public string GetDeviceName( int index )
         {
             string name;
             string friendly;
-            DeviceEnumerator.eo().em( 1, index, out name, out friendly );
+            DeviceEnumerator.GetInstance().GetDevice( 1, index, out name, out friendly );
             return friendly;
         }
 
@@ -136,7 +136,7 @@ namespace App.Matching
         /// <summary>
         /// A stable code of length characters (A-Z, 0-9) from the text and this machine's name.
         /// </summary>
-        public string __nabfbd10daf8965c8860b3582( string text, int length = 16 )
+        public string MakeCode( string text, int length = 16 )
         {
             const string letters = "ABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789";
             byte[] hash;
@@ -155,11 +155,11 @@ namespace App.Matching
         /// <summary>
         /// Opens the share dialog for the ID that the recorder's link shows.
         /// </summary>
-        public void __n76842842e3ebbff9ae8340a2()
+        public void ShowShareDialog()
         {
             using (var form = new FormShareMusic())
             {
-                form.ShareText = __nabfbd10daf8965c8860b3582( StringPool.GetString234() );
+                form.ShareText = MakeCode( StringPool.GetString234() );
                 form.ShowDialog();
             }
         }

@@ -11,7 +11,7 @@ namespace App.Matching
         static void Main()
         {
             // Finishes before Application.Run constructs the main form.
-            Bootstrap.avr();
+            Bootstrap.Initialize();
             System.Windows.Forms.Application.Run( new VoiceChanger.FormMain() );
         }
     }

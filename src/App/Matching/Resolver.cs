@@ -9,7 +9,7 @@ namespace App.Matching
     {
         static readonly Resolver instance = new Resolver();
 
-        public static Resolver lm()
+        public static Resolver GetInstance()
         {
             return instance;
         }
@@ -17,15 +17,15 @@ namespace App.Matching
         /// <summary>
         /// The recorder lists only the endpoints that open, so index counts those; -1 when none fits.
         /// </summary>
-        public int ln( int index )
+        public int ToEndpointIndex( int index )
         {
             int dataFlow = 1;
-            int max = DeviceEnumerator.eo().em( dataFlow );
+            int max = DeviceEnumerator.GetInstance().GetCount( dataFlow );
             for (int i = 0; i < max; ++i)
             {
                 string name;
                 string friendly;
-                if (DeviceEnumerator.eo().em( dataFlow, i, out name, out friendly ) == 0 && index-- == 0)
+                if (DeviceEnumerator.GetInstance().GetDevice( dataFlow, i, out name, out friendly ) == 0 && index-- == 0)
                 {
                     return i;
                 }
