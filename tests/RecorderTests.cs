@@ -32,7 +32,7 @@ namespace VoiceChanger.Tests
 
         void AssertButtons( bool start, bool pause, bool stop )
         {
-            Assert.Equal( new[] { start, pause, stop, !stop }, new[] { "buttonSTART", "buttonSTOP", "buttonREC", "buttonPause" }.Select( name => UI.Get<Button>( form, name ).Enabled ) );
+            Assert.Equal( new[] { start, pause, stop, !stop }, new[] { "buttonSTART", "buttonPAUSE", "buttonSTOP", "buttonRefresh" }.Select( name => UI.Get<Button>( form, name ).Enabled ) );
         }
 
         // The single file written, with its RIFF and data sizes checked.
@@ -52,14 +52,14 @@ namespace VoiceChanger.Tests
             UI.Click( form, "buttonSTART" );
             AssertButtons( false, true, true );
             UI.Wait( 1300 );
-            UI.Click( form, "buttonSTOP" );
+            UI.Click( form, "buttonPAUSE" );
             AssertButtons( true, false, true );
             UI.Wait( 1300 );
             Assert.Equal( "1", UI.Get<Label>( form, "labelAudioDeviceInfo1" ).Text );
             UI.Click( form, "buttonSTART" );
             AssertButtons( false, true, true );
             UI.Wait( 300 );
-            UI.Click( form, "buttonREC" );
+            UI.Click( form, "buttonSTOP" );
             AssertButtons( true, false, false );
             Assert.Equal( 0, UI.Get<int>( form, "_totalRecordSec" ) );
             Assert.Equal( 1, Host.GetInstance().GetRecordSeconds() );
@@ -78,8 +78,8 @@ namespace VoiceChanger.Tests
             string folder = Open( UI.Start( "a.wav" ) );
             UI.Click( form, "buttonSTART" );
             UI.Wait( 300 );
+            UI.Click( form, "buttonPAUSE" );
             UI.Click( form, "buttonSTOP" );
-            UI.Click( form, "buttonREC" );
             Assert.Null( UI.Get<Recorder>( form, "_audioRecorder" ) );
             AssertButtons( true, false, false );
             Assert.True( Finished( folder ).Length > 44 );
@@ -92,7 +92,7 @@ namespace VoiceChanger.Tests
             string folder = Open( dir );
             Assert.Equal( new[] { "Choose an input device." }, UI.WithDialogs( () => UI.Click( form, "buttonSTART" ), UI.Close ) );
             UI.AddDevice( dir, "a.wav" );
-            UI.Click( form, "buttonPause" );
+            UI.Click( form, "buttonRefresh" );
             UI.Get<TextBox>( form, "textBoxSaveFolder" ).Text = "";
             Assert.Equal( new[] { "Choose a folder to save the recording in." }, UI.WithDialogs( () => UI.Click( form, "buttonSTART" ), UI.Close ) );
             Assert.Null( UI.Get<Recorder>( form, "_audioRecorder" ) );
@@ -104,10 +104,10 @@ namespace VoiceChanger.Tests
         {
             string dir = UI.Start( "a.wav", "b.wav" );
             Open( dir );
-            UI.Click( form, "buttonPause" );
+            UI.Click( form, "buttonRefresh" );
             Assert.Equal( new[] { "a.wav", "b.wav" }, Listed() );
             UI.AddDevice( dir, "c.wav" );
-            UI.Click( form, "buttonPause" );
+            UI.Click( form, "buttonRefresh" );
             Assert.Equal( new[] { "a.wav", "b.wav", "c.wav" }, Listed() );
         }
 
@@ -132,7 +132,7 @@ namespace VoiceChanger.Tests
             string folder = Open( dir );
             UI.Click( form, "buttonSTART" );
             UI.Wait( 1300 );
-            UI.Click( form, "buttonREC" );
+            UI.Click( form, "buttonSTOP" );
             Assert.Equal( 1, Host.GetInstance().GetRecordSeconds() );
             Assert.Empty( Directory.GetFiles( folder ) );
             Assert.True( UI.Get<Label>( form, "labelDebug1" ).Visible );

@@ -35,7 +35,7 @@ namespace VoiceChanger
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.labelDebug1 = new System.Windows.Forms.Label();
             this.labelDebug2 = new System.Windows.Forms.Label();
-            this.buttonPause = new System.Windows.Forms.Button();
+            this.buttonRefresh = new System.Windows.Forms.Button();
             this.buttonSelectFolder = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
             this.textBoxSaveFolder = new System.Windows.Forms.TextBox();
@@ -43,8 +43,8 @@ namespace VoiceChanger
             this.label2 = new System.Windows.Forms.Label();
             this.labelAudioDeviceInfo1 = new System.Windows.Forms.Label();
             this.labelAudioDeviceInfo2 = new System.Windows.Forms.Label();
-            this.buttonREC = new System.Windows.Forms.Button();
             this.buttonSTOP = new System.Windows.Forms.Button();
+            this.buttonPAUSE = new System.Windows.Forms.Button();
             this.buttonSTART = new System.Windows.Forms.Button();
             this.comboBoxInputDevice = new System.Windows.Forms.ComboBox();
             this.label1 = new System.Windows.Forms.Label();
@@ -63,7 +63,7 @@ namespace VoiceChanger
             // 
             this.groupBox1.Controls.Add(this.labelDebug1);
             this.groupBox1.Controls.Add(this.labelDebug2);
-            this.groupBox1.Controls.Add(this.buttonPause);
+            this.groupBox1.Controls.Add(this.buttonRefresh);
             this.groupBox1.Controls.Add(this.buttonSelectFolder);
             this.groupBox1.Controls.Add(this.label4);
             this.groupBox1.Controls.Add(this.textBoxSaveFolder);
@@ -71,8 +71,8 @@ namespace VoiceChanger
             this.groupBox1.Controls.Add(this.label2);
             this.groupBox1.Controls.Add(this.labelAudioDeviceInfo1);
             this.groupBox1.Controls.Add(this.labelAudioDeviceInfo2);
-            this.groupBox1.Controls.Add(this.buttonREC);
             this.groupBox1.Controls.Add(this.buttonSTOP);
+            this.groupBox1.Controls.Add(this.buttonPAUSE);
             this.groupBox1.Controls.Add(this.buttonSTART);
             this.groupBox1.Controls.Add(this.comboBoxInputDevice);
             this.groupBox1.Controls.Add(this.label1);
@@ -90,12 +90,12 @@ namespace VoiceChanger
             resources.ApplyResources(this.labelDebug2, StringPool.GetString569());
             this.labelDebug2.Name = StringPool.GetString569();
             // 
-            // buttonPause
+            // buttonRefresh
             // 
-            resources.ApplyResources(this.buttonPause, StringPool.GetString570());
-            this.buttonPause.Name = StringPool.GetString570();
-            this.buttonPause.UseVisualStyleBackColor = true;
-            this.buttonPause.Click += new System.EventHandler(this.OnButtonRefreshClicked);
+            resources.ApplyResources(this.buttonRefresh, StringPool.GetString570());
+            this.buttonRefresh.Name = StringPool.GetString570();
+            this.buttonRefresh.UseVisualStyleBackColor = true;
+            this.buttonRefresh.Click += new System.EventHandler(this.OnButtonRefreshClicked);
             // 
             // buttonSelectFolder
             // 
@@ -134,19 +134,19 @@ namespace VoiceChanger
             resources.ApplyResources(this.labelAudioDeviceInfo2, StringPool.GetString576());
             this.labelAudioDeviceInfo2.Name = StringPool.GetString576();
             // 
-            // buttonREC
-            // 
-            resources.ApplyResources(this.buttonREC, StringPool.GetString577());
-            this.buttonREC.Name = StringPool.GetString577();
-            this.buttonREC.UseVisualStyleBackColor = true;
-            this.buttonREC.Click += new System.EventHandler(this.OnButtonStopClicked);
-            // 
             // buttonSTOP
             // 
-            resources.ApplyResources(this.buttonSTOP, StringPool.GetString578());
-            this.buttonSTOP.Name = StringPool.GetString578();
+            resources.ApplyResources(this.buttonSTOP, StringPool.GetString577());
+            this.buttonSTOP.Name = StringPool.GetString577();
             this.buttonSTOP.UseVisualStyleBackColor = true;
-            this.buttonSTOP.Click += new System.EventHandler(this.OnButtonPauseClicked);
+            this.buttonSTOP.Click += new System.EventHandler(this.OnButtonStopClicked);
+            // 
+            // buttonPAUSE
+            // 
+            resources.ApplyResources(this.buttonPAUSE, StringPool.GetString578());
+            this.buttonPAUSE.Name = StringPool.GetString578();
+            this.buttonPAUSE.UseVisualStyleBackColor = true;
+            this.buttonPAUSE.Click += new System.EventHandler(this.OnButtonPauseClicked);
             // 
             // buttonSTART
             // 
@@ -248,8 +248,8 @@ namespace VoiceChanger
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button buttonOK;
         private System.Windows.Forms.Button buttonCancel;
-        private System.Windows.Forms.Button buttonREC;
         private System.Windows.Forms.Button buttonSTOP;
+        private System.Windows.Forms.Button buttonPAUSE;
         private System.Windows.Forms.Button buttonSTART;
         private System.Windows.Forms.TextBox textBoxSaveFolder;
         private System.Windows.Forms.Label label3;
@@ -260,7 +260,7 @@ namespace VoiceChanger
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
         private System.Windows.Forms.Timer timerRec;
-        private System.Windows.Forms.Button buttonPause;
+        private System.Windows.Forms.Button buttonRefresh;
         private System.Windows.Forms.Label labelDebug1;
         private System.Windows.Forms.Label labelDebug2;
         private System.Windows.Forms.LinkLabel linkLabel1;

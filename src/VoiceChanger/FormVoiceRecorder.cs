@@ -176,9 +176,9 @@ namespace VoiceChanger
             if (!_inExitHandle)
             {
                 _inExitHandle = true;
-                // Stops through the same handler buttonREC's Click runs, before the recording time
+                // Stops through the same handler buttonSTOP's Click runs, before the recording time
                 // is read.
-                OnButtonStopClicked(buttonREC, new EventArgs());
+                OnButtonStopClicked(buttonSTOP, new EventArgs());
                 int recTime = Host.GetInstance().GetRecordSeconds();
                 int deviceIndex = Host.GetInstance().GetRecordDeviceIndex();
                 int currIndex = Resolver.GetInstance().ToEndpointIndex( deviceIndex );
@@ -306,21 +306,20 @@ namespace VoiceChanger
             SetButtons( true, false, true );
         }
 
-        // buttonSTART starts or resumes, buttonSTOP pauses and buttonREC stops; refreshing and choosing
-        // a folder only while no session runs.
+        // Refreshing and choosing a folder only while no session runs.
         void SetButtons( bool start, bool pause, bool stop )
         {
             buttonSTART.Enabled = start;
-            buttonSTOP.Enabled = pause;
-            buttonREC.Enabled = stop;
-            buttonPause.Enabled = !stop;
+            buttonPAUSE.Enabled = pause;
+            buttonSTOP.Enabled = stop;
+            buttonRefresh.Enabled = !stop;
             buttonSelectFolder.Enabled = !stop;
         }
 
         void AdjustLayout()
         {
             // The combo box and the folder box end a small gap before the button beside each.
-            comboBoxInputDevice.Width = buttonPause.Left - 6 - comboBoxInputDevice.Left;
+            comboBoxInputDevice.Width = buttonRefresh.Left - 6 - comboBoxInputDevice.Left;
             textBoxSaveFolder.Width = buttonSelectFolder.Left - 6 - textBoxSaveFolder.Left;
             labelDebug1.Visible = Host.GetInstance().IsDebugMode();
             labelDebug2.Visible = Host.GetInstance().IsDebugMode();
