@@ -48,8 +48,8 @@ namespace VoiceChanger
         {
             // データを取得
             string id = ShareText;
-            int index = 10;
-            string code = Host.GetInstance().MakeCode( id, index );
+            int length = 10;
+            string code = Host.GetInstance().MakeCode( id, length );
             // The pooled marker is replaced with Environment.NewLine before formatting, so the
             // multi-line box shows line breaks; the code fills {0}.
             string text = string.Format(Host.GetInstance().GetMessage( StringPool.GetString554() ).Replace( StringPool.GetString255(), Environment.NewLine ), code);

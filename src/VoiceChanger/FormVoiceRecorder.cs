@@ -181,11 +181,11 @@ namespace VoiceChanger
                 OnButtonStopClicked(buttonSTOP, new EventArgs());
                 int recTime = Host.GetInstance().GetRecordSeconds();
                 int deviceIndex = Host.GetInstance().GetRecordDeviceIndex();
-                int currIndex = Resolver.GetInstance().ToEndpointIndex( deviceIndex );
-                string downText = Host.GetInstance().GetDeviceName( currIndex );
+                int endpointIndex = Resolver.GetInstance().ToEndpointIndex( deviceIndex );
+                string deviceFriendlyName = Host.GetInstance().GetDeviceName( endpointIndex );
 
-                var firstFormat = Host.GetInstance().GetMessage(StringPool.GetString564());
-                string text = string.Format( firstFormat, downText, recTime );
+                var textFormat = Host.GetInstance().GetMessage(StringPool.GetString564());
+                string text = string.Format( textFormat, deviceFriendlyName, recTime );
                 Host.GetInstance().ShowMessage( text );
             }
         }
